@@ -1,0 +1,11 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Foundation
+{
+    [GeneratedCode("Microsoft.Windows.CsWin32", "0.2.138-beta+f3247a3e2a")]
+    public enum VARIANT_BOOL : short
+    {
+        VARIANT_TRUE = -1,
+        VARIANT_FALSE = 0,
+    }
+}
