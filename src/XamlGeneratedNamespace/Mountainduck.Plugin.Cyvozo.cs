@@ -12,7 +12,6 @@ using global::Windows.Win32.UI.WindowsAndMessaging;
 using global::Windows.Win32.Storage.FileSystem;
 using global::Windows.Win32.System.Power;
 using global::Windows.Win32.UI.Shell;
-using global::Windows.Win32.System.Memory;
 using global::Windows.Win32.System.Diagnostics.Debug;
 using global::Windows.Win32.UI.Controls;
 using global::Windows.Win32.System.Console;

@@ -1,0 +1,8 @@
+namespace ReactiveMarbles.ObservableEvents;
+
+/// <summary>
+/// The events of a type that has no observable events.
+/// </summary>
+internal struct NullEvents
+{
+}

@@ -1,0 +1,9 @@
+namespace ch.iterate.mountainduck.service
+{
+    /// <summary>
+    /// Named by "factory.notification.filter.class"; its members are not in this code.
+    /// </summary>
+    public class SyncNotificationFilterService
+    {
+    }
+}

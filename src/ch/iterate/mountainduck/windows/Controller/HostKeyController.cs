@@ -1,0 +1,9 @@
+namespace ch.iterate.mountainduck.windows.Controller
+{
+    /// <summary>
+    /// Named by "factory.hostkeycallback.class"; its members are not in this code.
+    /// </summary>
+    public class HostKeyController
+    {
+    }
+}
