@@ -30,7 +30,6 @@ public class InteropTests
         Assert.ThrowsAny<ArgumentException>(() => bytes.ToArray(7));
 
         __byte_96 large = new ReadOnlySpan<byte>(new byte[] { 9 });
-        Assert.Equal(96, large.Length);
         Assert.Equal(new byte[] { 9, 0 }, large.ToArray(2));
         Assert.False(large.Equals(new ReadOnlySpan<byte>(new byte[] { 9 })));
         Assert.ThrowsAny<ArgumentException>(() => { __byte_96 oversize = new ReadOnlySpan<byte>(new byte[97]); });

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using Ch.Cyberduck.Core;
 using Ch.Cyberduck.Core.I18n;
 using Ch.Cyberduck.Core.Preferences;
