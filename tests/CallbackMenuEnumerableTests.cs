@@ -15,6 +15,13 @@ public class CallbackMenuEnumerableTests
     }
 
     [Fact]
+    public void YieldsTextAsOneItem()
+    {
+        var menu = new CallbackMenuEnumerable(() => new object[] { "Open", new object[] { "Sync" } });
+        Assert.Equal(new object[] { "Open", "Sync" }, menu.Cast<object>());
+    }
+
+    [Fact]
     public void ChangedRaisesReset()
     {
         var menu = new CallbackMenuEnumerable(() => new object[0]);

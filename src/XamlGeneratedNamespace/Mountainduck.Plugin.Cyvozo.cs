@@ -456,7 +456,7 @@ namespace Windows.Win32
         {
             // The stored handle is cast back to the notification handle type. A false result makes
             // the runtime report a failed release.
-            return PInvoke.UnregisterPowerSettingNotification((global::Windows.Win32.System.Power.HPOWERNOTIFY)this.handle);
+            return PInvoke.PowerUnregisterSuspendResumeNotification((global::Windows.Win32.System.Power.HPOWERNOTIFY)this.handle) == WIN32_ERROR.ERROR_SUCCESS;
         }
     }
 }

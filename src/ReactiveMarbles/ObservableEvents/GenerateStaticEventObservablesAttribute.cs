@@ -3,7 +3,7 @@ namespace ReactiveMarbles.ObservableEvents;
 /// <summary>
 /// Requests the generation of static event observables for a type.
 /// </summary>
-[AttributeUsage(AttributeTargets.Assembly)]
+[AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
 internal class GenerateStaticEventObservablesAttribute : Attribute
 {
     /// <summary>

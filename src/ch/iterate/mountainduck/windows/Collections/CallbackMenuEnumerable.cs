@@ -31,7 +31,7 @@ namespace ch.iterate.mountainduck.windows.Collections
         /// <summary>
         /// Walks depth-first with an explicit stack so deep nesting needs no recursion. Nested
         /// items are yielded in place of their container, and the container itself is never
-        /// yielded.
+        /// yielded. Text is one item, not a container.
         /// </summary>
         public IEnumerator GetEnumerator()
         {
@@ -46,7 +46,7 @@ namespace ch.iterate.mountainduck.windows.Collections
                     // child is used up.
                     stack.Push(enumerator);
 
-                    if (enumerator.Current is IEnumerable enumerable)
+                    if (enumerator.Current is IEnumerable enumerable && !(enumerator.Current is string))
                         stack.Push(enumerable.GetEnumerator());
                     else
                         yield return enumerator.Current;
