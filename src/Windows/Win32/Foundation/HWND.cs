@@ -1,0 +1,11 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Foundation
+{
+    [GeneratedCode("Microsoft.Windows.CsWin32", "0.2.138-beta+f3247a3e2a")]
+    public readonly struct HWND
+    {
+        public readonly IntPtr Value;
+    }
+}

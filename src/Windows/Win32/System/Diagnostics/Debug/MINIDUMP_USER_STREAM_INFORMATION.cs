@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+namespace Windows.Win32.System.Diagnostics.Debug
+{
+    [GeneratedCode("Microsoft.Windows.CsWin32", "0.2.138-beta+f3247a3e2a")]
+    [StructLayout(LayoutKind.Sequential, Pack = 4)]
+    public unsafe struct MINIDUMP_USER_STREAM_INFORMATION
+    {
+        public uint UserStreamCount;
+        public void* UserStreamArray;
+    }
+}
