@@ -1,9 +1,6 @@
 #pragma warning disable
 using global::System;
-using global::System.Diagnostics.CodeAnalysis;
-using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
-using global::Microsoft.Win32.SafeHandles;
 using global::Windows.Win32;
 using global::Windows.Win32.Foundation;
 using global::System.Runtime.InteropServices.ComTypes;
