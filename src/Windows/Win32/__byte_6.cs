@@ -11,10 +11,6 @@ namespace Windows.Win32
     /// </summary>
     public struct __byte_6
     {
-        /// <summary>
-        /// This constant is unused inside the struct, which repeats the literal 6 instead. Both
-        /// must change together.
-        /// </summary>
         private const int SpanLength = 6;
 
         /// <summary>
@@ -25,14 +21,14 @@ namespace Windows.Win32
         /// <summary>
         /// Gets the length of this value.
         /// </summary>
-        public readonly int Length => 6;
+        public readonly int Length => SpanLength;
 
         /// <summary>
         /// Copies the inline data from this instance into the specified <see cref="Span{T}"/>.
         /// </summary>
         /// <param name="target">The span to copy the data to. Must be at least as large as the length provided.</param>
         /// <param name="length">The maximum length of the data to copy. This may be smaller to copy only a slice of the data.</param>
-        public readonly unsafe void CopyTo(Span<byte> target, int length = 6)
+        public readonly unsafe void CopyTo(Span<byte> target, int length = SpanLength)
         {
             // The first element is pinned and treated as the start of six contiguous bytes. This
             // relies on the Size = 6 layout of the nested struct.
@@ -40,7 +36,7 @@ namespace Windows.Win32
             {
                 // Slice throws when length is above 6, and CopyTo throws when target is shorter
                 // than length.
-                new ReadOnlySpan<byte>(pThis, 6).Slice(0, length).CopyTo(target);
+                new ReadOnlySpan<byte>(pThis, SpanLength).Slice(0, length).CopyTo(target);
             }
         }
 
@@ -49,11 +45,11 @@ namespace Windows.Win32
         /// </summary>
         /// <param name="length">The maximum length of the data to copy. This may be smaller to copy only a slice of the data.</param>
         /// <returns>An array containing a copy of the per-element inline data.</returns>
-        public readonly unsafe byte[] ToArray(int length = 6)
+        public readonly unsafe byte[] ToArray(int length = SpanLength)
         {
             fixed (byte* pThis = &this.Value.FixedElementField)
             {
-                return new ReadOnlySpan<byte>(pThis, 6).Slice(0, length).ToArray();
+                return new ReadOnlySpan<byte>(pThis, SpanLength).Slice(0, length).ToArray();
             }
         }
 
@@ -68,7 +64,7 @@ namespace Windows.Win32
             {
                 // SequenceEqual also compares lengths, so any input that is not exactly 6 bytes is
                 // unequal.
-                return new ReadOnlySpan<byte>(pThis, 6).SequenceEqual(value);
+                return new ReadOnlySpan<byte>(pThis, SpanLength).SequenceEqual(value);
             }
         }
 
@@ -83,20 +79,20 @@ namespace Windows.Win32
             // Skipping initialization is safe here because every byte is written below, either
             // copied from the input or cleared.
             Unsafe.SkipInit(out inlineArray);
-            Span<byte> span = new Span<byte>(&inlineArray.Value.FixedElementField, 6);
+            Span<byte> span = new Span<byte>(&inlineArray.Value.FixedElementField, SpanLength);
             // CopyTo throws when the input is longer than 6 bytes, so oversized input never
             // truncates silently.
             value.CopyTo(span);
             // The bytes after the input are zeroed. For example, a 4-byte input leaves bytes 4 and
             // 5 as 0.
-            span.Slice(value.Length, 6 - value.Length).Clear();
+            span.Slice(value.Length, SpanLength - value.Length).Clear();
             return inlineArray;
         }
 
         /// <summary>
         /// The inline buffer to represent 6 contiguous <see cref="byte"/> elements.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential, Size = 6)]
+        [StructLayout(LayoutKind.Sequential, Size = SpanLength)]
         [global::System.Runtime.CompilerServices.UnsafeValueType]
         public struct i
         {

@@ -28,7 +28,7 @@ namespace Windows.Win32
         /// </summary>
         /// <param name="target">The span to copy the data to. Must be at least as large as the length provided.</param>
         /// <param name="length">The maximum length of the data to copy. This may be smaller to copy only a slice of the data.</param>
-        public readonly unsafe void CopyTo(Span<byte> target, int length = 96)
+        public readonly unsafe void CopyTo(Span<byte> target, int length = SpanLength)
         {
             fixed (byte* pThis = &this.Value.FixedElementField)
             {
@@ -43,7 +43,7 @@ namespace Windows.Win32
         /// </summary>
         /// <param name="length">The maximum length of the data to copy. This may be smaller to copy only a slice of the data.</param>
         /// <returns>An array containing a copy of the per-element inline data.</returns>
-        public readonly unsafe byte[] ToArray(int length = 96)
+        public readonly unsafe byte[] ToArray(int length = SpanLength)
         {
             fixed (byte* pThis = &this.Value.FixedElementField)
             {

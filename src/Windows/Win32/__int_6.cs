@@ -21,20 +21,20 @@ namespace Windows.Win32
         /// <summary>
         /// Gets the length of this value.
         /// </summary>
-        public readonly int Length => 6;
+        public readonly int Length => SpanLength;
 
         /// <summary>
         /// Copies the inline data from this instance into the specified <see cref="Span{T}"/>.
         /// </summary>
         /// <param name="target">The span to copy the data to. Must be at least as large as the length provided.</param>
         /// <param name="length">The maximum length of the data to copy. This may be smaller to copy only a slice of the data.</param>
-        public readonly unsafe void CopyTo(Span<int> target, int length = 6)
+        public readonly unsafe void CopyTo(Span<int> target, int length = SpanLength)
         {
             fixed (int* pThis = &this.Value.FixedElementField)
             {
                 // Slice throws when length is above 6, and CopyTo throws when target is shorter
                 // than length.
-                new ReadOnlySpan<int>(pThis, 6).Slice(0, length).CopyTo(target);
+                new ReadOnlySpan<int>(pThis, SpanLength).Slice(0, length).CopyTo(target);
             }
         }
 
@@ -43,11 +43,11 @@ namespace Windows.Win32
         /// </summary>
         /// <param name="length">The maximum length of the data to copy. This may be smaller to copy only a slice of the data.</param>
         /// <returns>An array containing a copy of the per-element inline data.</returns>
-        public readonly unsafe int[] ToArray(int length = 6)
+        public readonly unsafe int[] ToArray(int length = SpanLength)
         {
             fixed (int* pThis = &this.Value.FixedElementField)
             {
-                return new ReadOnlySpan<int>(pThis, 6).Slice(0, length).ToArray();
+                return new ReadOnlySpan<int>(pThis, SpanLength).Slice(0, length).ToArray();
             }
         }
 
@@ -60,7 +60,7 @@ namespace Windows.Win32
         {
             fixed (int* pThis = &this.Value.FixedElementField)
             {
-                return new ReadOnlySpan<int>(pThis, 6).SequenceEqual(value);
+                return new ReadOnlySpan<int>(pThis, SpanLength).SequenceEqual(value);
             }
         }
 
@@ -75,11 +75,11 @@ namespace Windows.Win32
             // Skipping initialization is safe because all six ints are either copied from the
             // input or cleared below.
             Unsafe.SkipInit(out inlineArray);
-            Span<int> span = new Span<int>(&inlineArray.Value.FixedElementField, 6);
+            Span<int> span = new Span<int>(&inlineArray.Value.FixedElementField, SpanLength);
             value.CopyTo(span);
             // Unused ints are set to 0. For example, an input of 2 ints leaves elements 2 to 5 as
             // 0. Input longer than 6 throws in CopyTo.
-            span.Slice(value.Length, 6 - value.Length).Clear();
+            span.Slice(value.Length, SpanLength - value.Length).Clear();
             return inlineArray;
         }
 
