@@ -16,7 +16,7 @@ namespace Windows.Win32
         /// <summary>
         /// The inline storage.
         /// </summary>
-        public i Value;
+        public FixedBuffer Value;
 
         /// <summary>
         /// Gets the length of this value.
@@ -94,7 +94,7 @@ namespace Windows.Win32
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = SpanLength)]
         [global::System.Runtime.CompilerServices.UnsafeValueType]
-        public struct i
+        public struct FixedBuffer
         {
             [SuppressMessage("Microsoft.Design", "CA1051:DoNotDeclareVisibleInstanceFields", Justification = "Designed as implementation detail for this type itself.")]
             public byte FixedElementField;

@@ -16,7 +16,7 @@ namespace Windows.Win32
         /// <summary>
         /// The inline storage.
         /// </summary>
-        public j Value;
+        public FixedBuffer Value;
 
         /// <summary>
         /// Gets the length of this value.
@@ -90,7 +90,7 @@ namespace Windows.Win32
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = SpanLength)]
         [global::System.Runtime.CompilerServices.UnsafeValueType]
-        public struct j
+        public struct FixedBuffer
         {
             [SuppressMessage("Microsoft.Design", "CA1051:DoNotDeclareVisibleInstanceFields", Justification = "Designed as implementation detail for this type itself.")]
             public byte FixedElementField;

@@ -16,7 +16,7 @@ namespace Windows.Win32
         /// <summary>
         /// The inline storage.
         /// </summary>
-        public k Value;
+        public FixedBuffer Value;
 
         /// <summary>
         /// Gets the length of this value.
@@ -89,7 +89,7 @@ namespace Windows.Win32
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 24)]
         [global::System.Runtime.CompilerServices.UnsafeValueType]
-        public struct k
+        public struct FixedBuffer
         {
             [SuppressMessage("Microsoft.Design", "CA1051:DoNotDeclareVisibleInstanceFields", Justification = "Designed as implementation detail for this type itself.")]
             public int FixedElementField;
