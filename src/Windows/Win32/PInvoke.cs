@@ -47,7 +47,7 @@ namespace Windows.Win32
 
             // A non-zero Win32 code is turned into an HRESULT and thrown here, so a failed
             // registration never produces a handle. For example, code 5 becomes 0x80070005.
-            HRESULT_FROM_WIN32(__result).ThrowOnFailure((nint)0);
+            HRESULT_FROM_WIN32(__result).ThrowOnFailure();
             // The returned handle owns the registration, so disposing or finalizing it runs
             // ReleaseHandle once.
             return new global::Windows.Win32.PowerSuspendResumeSafeHandle((nint)RegistrationHandle, true);
